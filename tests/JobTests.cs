@@ -8,13 +8,26 @@ using Xunit;
 // live for the process, so the tests stay in one class and run one after another.
 public class JobTests
 {
+    private static readonly string[] urls = WriteStreams();
     private readonly Host host;
 
     public JobTests()
     {
-        host = new Host("file:///none/1.mp3", "file:///none/2.mp3", "file:///none/3.mp3",
-            "file:///none/4.mp3", "file:///none/5.mp3", "file:///none/6.mp3", "file:///none/7.mp3");
+        host = new Host(urls);
         host.Start();
+    }
+
+    // Seven small files for the streams, written once for all the tests.
+    private static string[] WriteStreams()
+    {
+        string[] written = new string[7];
+        for (int n = 0; n < 7; n++)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "stream_" + (n + 1) + ".mp3");
+            File.WriteAllText(path, "audio " + (n + 1));
+            written[n] = new Uri(path).AbsoluteUri;
+        }
+        return written;
     }
 
     private void Tap(string name, TouchPhase phase = TouchPhase.Began)
@@ -45,7 +58,7 @@ public class JobTests
         for (int n = 1; n <= 7; n++)
         {
             WWW www = (WWW)typeof(gui_script).GetField("www" + n).GetValue(host.gui);
-            Assert.Equal("file:///none/" + n + ".mp3", www.audioClip.name);
+            Assert.Equal(urls[n - 1], www.audioClip.name);
         }
     }
 
@@ -84,32 +97,23 @@ public class JobTests
     [Fact]
     public void APlayTapPlaysTheOpenArticlesStreamOnceItIsReady()
     {
-        string[] urls = new string[7];
-        for (int n = 0; n < 7; n++)
-        {
-            string path = Path.Combine(Path.GetTempPath(), "stream_" + (n + 1) + ".mp3");
-            File.WriteAllText(path, "audio " + (n + 1));
-            urls[n] = new Uri(path).AbsoluteUri;
-        }
-        Host streams = new Host(urls);
-        streams.Start();
-        AudioSource audio = streams.gui.audio;
-        streams.Frame(0, false, streams.Touch("play_button").Value);
+        AudioSource audio = host.gui.audio;
+        Tap("play_button");
         Assert.Null(audio.clip);
 
-        streams.Frame(0, false, streams.Touch("c4_button").Value);
-        streams.Frame(0, false, streams.Touch("chakra_collide").Value);
-        streams.Frame(0, false, streams.Touch("play_button").Value);
-        Assert.Same(streams.gui.www4.audioClip, audio.clip);
+        Tap("c4_button");
+        Tap("chakra_collide");
+        Tap("play_button");
+        Assert.Same(host.gui.www4.audioClip, audio.clip);
         Stopwatch waited = Stopwatch.StartNew();
         while (!audio.isPlaying && waited.Elapsed.TotalSeconds < 10)
         {
-            streams.Frame(0, false);
+            host.Frame(0, false);
         }
 
         Assert.True(audio.isPlaying);
         Assert.Equal(urls[3], audio.clip.name);
-        Assert.False(streams.gui.play_bool);
+        Assert.False(host.gui.play_bool);
     }
 
     [Fact]

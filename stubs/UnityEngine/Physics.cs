@@ -24,9 +24,10 @@ namespace UnityEngine
             {
                 foreach (GameObject gameObject in Scene.objects)
                 {
-                    if (gameObject.tag == "MainCamera" && gameObject.GetComponent<Camera>() != null)
+                    Camera camera = gameObject.GetComponent<Camera>();
+                    if (gameObject.tag == "MainCamera" && camera != null)
                     {
-                        return gameObject.GetComponent<Camera>();
+                        return camera;
                     }
                 }
                 return null;
