@@ -947,7 +947,8 @@ public class gui_script : MonoBehaviour
 	
 	/// <summary>
 	/// Hiding c1 to c7 stops the figure from reopening an article until a centre is chosen again.
-	/// Stopping audio silences any track already playing when an article opens. The cN_article_on
+	/// Stopping audio silences any track already playing when an article opens, and clearing
+	/// play_bool drops a play tap still waiting for its download. The cN_article_on
 	/// method must run first, while its cN is still visible, because the caller tests that flag.
 	/// </summary>
 	public virtual void  article_backdrop_on (){
@@ -960,6 +961,7 @@ public class gui_script : MonoBehaviour
 		c6.renderer.enabled = false;
 		c7.renderer.enabled = false;
 		
+		play_bool = false;
 		audio.Stop();
 	}
 	
