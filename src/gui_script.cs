@@ -370,7 +370,7 @@ public class gui_script : MonoBehaviour
 		
 		if (Physics.Raycast(ray1, out hit1, 1000)) {
 			// As with play, the hidden location button can still be hit, so its visible state
-			// gates the tap. Only cN_enable shows it, and cN_s_enable hides it again.
+			// gates the tap. Only cN_enable shows it, and cNs_enable hides it again.
 			if(hit1.collider.gameObject == location_button.gameObject) 
 			{    
 				switch(t.phase) {
